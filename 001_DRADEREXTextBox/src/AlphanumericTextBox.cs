@@ -1,0 +1,6 @@
+namespace DRADEREX.TextBox
+{
+    public class AlphanumericTextBox : System.Windows.Forms.TextBox
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DRADEREX.TextBox
+{
+    public class CurrencyTextBox : System.Windows.Forms.TextBox
+    {
+    }
+}

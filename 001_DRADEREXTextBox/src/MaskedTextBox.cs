@@ -1,0 +1,6 @@
+namespace DRADEREX.TextBox
+{
+    public class MaskedTextBox : System.Windows.Forms.TextBox
+    {
+    }
+}

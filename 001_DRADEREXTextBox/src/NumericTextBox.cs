@@ -1,0 +1,6 @@
+namespace DRADEREX.TextBox
+{
+    public class NumericTextBox : System.Windows.Forms.TextBox
+    {
+    }
+}
