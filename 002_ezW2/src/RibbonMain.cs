@@ -98,5 +98,49 @@ namespace ezW2 {
         internal System.Windows.Forms.RibbonButton ContentPanel7Button;
         internal System.Windows.Forms.RibbonPanel ContentPanel8;
         internal System.Windows.Forms.RibbonButton ContentPanel8Button;
+
+        public RibbonMain() {
+            InitializeComponent();
+            license_flag = System.ComponentModel.LicenseManager.IsValid(typeof(LicenseKeys));
+        }
+
+        private void InitializeComponent() {
+            this.ContentPanel = new System.Windows.Forms.Panel();
+            this.Background = new ezW2.ctrBackground();
+            this.ContentPanel.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // ContentPanel
+            // 
+            this.ContentPanel.Controls.Add(this.Background);
+            this.ContentPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ContentPanel.Location = new System.Drawing.Point(0, 0);
+            this.ContentPanel.Name = "ContentPanel";
+            this.ContentPanel.Size = new System.Drawing.Size(426, 320);
+            this.ContentPanel.TabIndex = 0;
+            // 
+            // Background
+            // 
+            this.Background.Location = new System.Drawing.Point(0, 0);
+            this.Background.Name = "Background";
+            this.Background.Size = new System.Drawing.Size(426, 320);
+            this.Background.TabIndex = 0;
+            // 
+            // RibbonMain
+            // 
+            this.ClientSize = new System.Drawing.Size(426, 320);
+            this.Controls.Add(this.ContentPanel);
+            this.Name = "RibbonMain";
+            this.Text = "ezW-2";
+            this.ContentPanel.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// Shows pForm as a window owned by the main window.
+        /// </summary>
+        internal void ShowForm(ref Form pForm) {
+            pForm.Show(this);
+        }
     }
 }

@@ -144,14 +144,14 @@ namespace ezW2
 		#endregion
 		#region Methods
 		/// <summary>
-		/// Assumes the hosting form is a frmContainer; the cast throws if the control sits in any
+		/// Assumes the hosting form is a RibbonMain; the cast throws if the control sits in any
 		/// other form, and ParentForm is null before the control is added to one.
 		/// </summary>
 		void OpenForm (ref Form pForm)
 		{
-			frmContainer f ;
+			RibbonMain f ;
 
-			f = (frmContainer) this.ParentForm ;
+			f = (RibbonMain) this.ParentForm ;
 			f.ShowForm (ref pForm) ;
 		}
 

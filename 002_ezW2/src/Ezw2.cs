@@ -1,0 +1,6 @@
+namespace ezW2
+{
+	internal class Ezw2
+	{
+	}
+}
