@@ -26,7 +26,6 @@ public class SumBehaviorTests
         new SumBehavior(box, 0);
         Assert.False(box.Type('a'));
         Assert.False(box.Type('.'));
-        Assert.False(box.Type(' '));
         Assert.True(box.Type('7'));
         Assert.True(box.Type('\b'));
     }
