@@ -65,6 +65,12 @@ public class SumBehaviorTests
         Assert.Equal(Color.Red, box.ForeColor);
         sum.MinValue = 100;
         Assert.NotEqual(Color.Red, box.ForeColor);
+        // Leaving the box checks the amount with its point: 1.00 is below 2.
+        sum.MinValue = 2;
+        box.EnterBox();
+        box.Text = "100";
+        box.LeaveBox();
+        Assert.Equal(Color.Red, box.ForeColor);
     }
 
     [Fact]

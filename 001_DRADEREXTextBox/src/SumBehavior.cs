@@ -94,10 +94,10 @@ namespace DRADEREX.TextBox
 
         protected override void HandleLostFocus(object sender, EventArgs e)
         {
-            base.HandleLostFocus(sender, e);
             //1 means for decimal point
             this.TextBox.MaxLength = MaxLength + 1;
             this.TextBox.Text = insertDecPoint(this.TextBox.Text);
+            base.HandleLostFocus(sender, e);
         }
 
         protected override void HandleEnterFocus(object sender, EventArgs e)
