@@ -33,21 +33,10 @@ namespace ezW2 {
         /// </summary>
         internal int FormCount;
         internal double GrandTotal;
-        /// <summary>
-        /// Typed as CompanyRecordBuffers despite the field name; reads and writes must use that
-        /// class's forty fields.
-        /// </summary>
-        internal CompanyRecordBuffers ReportOptions;
-        /// <summary>
-        /// Typed as StateRecordBuffers despite the field name.
-        /// </summary>
-        internal StateRecordBuffers PrintSettings;
+        internal CompanyRecordBuffers CompanyBuffers;
+        internal StateRecordBuffers StateBuffers;
         internal StateCodeBuffers[] StateRecords;
-        /// <summary>
-        /// Holds TotalBuffers, not DeductionBuffers; the two classes have different field counts
-        /// (47 against 39).
-        /// </summary>
-        internal TotalBuffers[] Deductions;
+        internal TotalBuffers[] Totals;
         internal char[] Separators;
         internal double AdjustedTotal;
         internal double RoundedTotal;
@@ -333,7 +322,7 @@ namespace ezW2 {
     }
 
     /// <summary>
-    /// Widest buffer here at 47 fields; AmountTotals.Deductions is an array of this type.
+    /// Widest buffer here at 47 fields; AmountTotals.Totals is an array of this type.
     /// </summary>
     public class TotalBuffers
     {

@@ -62,7 +62,7 @@ namespace ezW2
         /// Names of the pages this form can print, in the order the printing code indexes them;
         /// inserting or reordering names changes which page each index prints.
         /// </summary>
-        internal string[] PrinterNames = {"W-3", "W-3T", "W-3SS", "W-3TCPA", "W-3 Instructions",
+        internal string[] PageNames = {"W-3", "W-3T", "W-3SS", "W-3TCPA", "W-3 Instructions",
                                         "W-2 List", "W-2 Page 1", "W-2 Page 2" };
 
 		internal const int ParagraphSpacing = 11;

@@ -5,17 +5,17 @@ using System.Windows.Forms;
 namespace ezW2
 {
 	/// <summary>
-	/// Information-return e-file screen. FileWriter holds the FormRecords whose buffers and lines
+	/// Information-return e-file screen. FileRecords holds the FormRecords whose buffers and lines
 	/// are filled when the file is generated; RecordTree shows the records that will be written.
 	/// </summary>
 	public class ctr1099Efile : System.Windows.Forms.UserControl
 	{
 		internal System.Data.DataTable RecipientTable;
         /// <summary>
-        /// Shared record state; calling FileWriter.Clear between runs leaves Rows and the tables in
+        /// Shared record state; calling FileRecords.Clear between runs leaves Rows and the tables in
         /// place, so the loaded data survives a regenerate.
         /// </summary>
-        internal FormRecords FileWriter;
+        internal FormRecords FileRecords;
 		internal System.Collections.ArrayList RecordList;
 		internal System.ComponentModel.IContainer Components;
 		internal System.Windows.Forms.GroupBox TransmitterGroupBox;

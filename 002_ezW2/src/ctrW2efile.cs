@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace ezW2
 {
 	/// <summary>
-	/// W-2 e-file screen. FormData collects the AmountTotals for the file; RecordTree lists the
+	/// W-2 e-file screen. Totals collects the AmountTotals for the file; RecordTree lists the
 	/// records to be written.
 	/// </summary>
 	public class ctrW2efile : System.Windows.Forms.UserControl
@@ -70,7 +70,7 @@ namespace ezW2
 		/// Totals for this run; they are summed over the records and need resetting before the file
 		/// is built again.
 		/// </summary>
-		internal AmountTotals FormData;
+		internal AmountTotals Totals;
         internal System.Collections.ArrayList RecordList;
     }
 }
