@@ -47,9 +47,9 @@ namespace DRADEREX.TextBox
             int count = 0;
             for (int i = 0; i < chars.Length; i++)
             {
-                // Every non-control character that is neither a digit nor '.' (code 46) is listed
-                // as invalid, so digits, '.' and control keys such as Backspace stay allowed.
-                if (!Char.IsControl((char)i) && !Char.IsDigit((char)i) && (ushort)i != (ushort)46)
+                // Every non-control character that is neither a digit nor '.' is listed as
+                // invalid, so digits, '.' and control keys such as Backspace stay allowed.
+                if (!Char.IsControl((char)i) && !Char.IsDigit((char)i) && i != '.')
                 {
                     chars[count] = (char)i;
                     count++;
