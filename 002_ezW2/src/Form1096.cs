@@ -60,11 +60,10 @@ namespace ezW2
 		#region Method Arguments
 
 		/// <summary>
-		/// Mode codes for direct print and PDF; they hold the same values as PRINT_DIRECT and
-		/// PRINT_PDF below, so a change to one pair must be copied to the other.
+		/// Mode codes for direct print and PDF, the same as PRINT_DIRECT and PRINT_PDF below.
 		/// </summary>
-		internal const int W1096PRINT_DIRECT = 3 ;
-		internal const int W1096PRINT_PDF = 11 ;
+		internal const int W1096PRINT_DIRECT = PRINT_DIRECT ;
+		internal const int W1096PRINT_PDF = PRINT_PDF ;
 
 		//internal struct to hold print options
 		public struct W1096PrintOptions

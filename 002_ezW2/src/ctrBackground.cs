@@ -149,10 +149,7 @@ namespace ezW2
 		/// </summary>
 		void OpenForm (ref Form pForm)
 		{
-			RibbonMain f ;
-
-			f = (RibbonMain) this.ParentForm ;
-			f.ShowForm (ref pForm) ;
+			((RibbonMain) this.ParentForm).ShowForm (ref pForm) ;
 		}
 
 		void Init ()
